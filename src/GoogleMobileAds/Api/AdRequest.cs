@@ -1,0 +1,7 @@
+namespace GoogleMobileAds.Api
+{
+    // Represents a request for an ad.
+    public class AdRequest
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace GoogleMobileAds.Api
+{
+    // Represents the size of a banner ad.
+    public class AdSize
+    {
+    }
+}
